@@ -1,0 +1,50 @@
+using ValleRa.Math;
+
+/// <summary>
+/// The okppls5x default constructor runs first. The loadout here replaces its AIM-9M/AIM-7M arrays.
+/// </summary>
+public class vyizn49h : okppls5x 
+{
+    public vyizn49h() 
+    {
+        w644g5m0 = "F-15E_atg";
+        nca458y5 = new[] { "AGM-65D", "AIM-7M" };
+        // 6 + 4 = 10, matching the ten positions and ten angles. The last four positions repeat
+        // the base rails at ±3.26 and ±2.60.
+        o420678x = new[] { 6, 4 };
+        i2trl4yd = new[] {
+            new Vector3D(-2.93, 0.362, -0.833),
+            new Vector3D(2.93, 0.362, -0.833),
+            new Vector3D(-2.49, 0.367, -0.413),
+            new Vector3D(2.49, 0.367, -0.413),
+            new Vector3D(-3.37, 0.367, -0.413),
+            new Vector3D(3.37, 0.367, -0.413),
+            new Vector3D(-3.26, 0.81, -0.11),
+            new Vector3D(3.26, 0.81, -0.11),
+            new Vector3D(-2.60, 0.81, -0.11),
+            new Vector3D(2.60, 0.81, -0.11)
+        };
+        g5yjt8xa = new[] {
+            new Angles3D(0, -1, 0),
+            new Angles3D(0, -1, 0),
+            new Angles3D(0, -1, -90),
+            new Angles3D(0, -1, 90),
+            new Angles3D(0, -1, 90),
+            new Angles3D(0, -1, -90),
+            new Angles3D(0, -1, 90),
+            new Angles3D(0, -1, -90),
+            new Angles3D(0, -1, -90),
+            new Angles3D(0, -1, 90)
+        };
+        // l48z7j1a runs after the new arrays are assigned.
+        l48z7j1a();
+    }
+
+    /// <summary>
+    /// This goes through this() and then the okppls5x default constructor, not okppls5x(int). That
+    /// is why the variant is set again here.
+    /// </summary>
+    public vyizn49h(int variant) : this() {
+        c29za9hj = variant;
+    }
+}
