@@ -10,7 +10,7 @@ public class aw9ha9kq : liqp5wia
     {
         w644g5m0 = "A-4F";
         wnm1rm5c = "A-4F Skyhawk";
-        t88om52o = k3xs0is5.vw7djewh.USN;
+        t88om52o = ValleRa.k3xs0is5.vw7djewh.USN;
         pec09tgt = 1967;
         uw0oe8z6 = 1975;
         b14l5e81 = 3;

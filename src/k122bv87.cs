@@ -12,7 +12,7 @@ public class k122bv87 : liqp5wia
         w644g5m0 = "A-4E";
         wnm1rm5c = "A4D-5 (A-4E) Skyhawk";
         s8b8205r = "A4D-5 Skyhawk";
-        t88om52o = k3xs0is5.vw7djewh.USN;
+        t88om52o = ValleRa.k3xs0is5.vw7djewh.USN;
         pec09tgt = 1962;
         uw0oe8z6 = 1965;
         b14l5e81 = 3;

@@ -11,7 +11,7 @@ public class og23dy5v : liqp5wia
     {
         w644g5m0 = "A-4E_65";
         wnm1rm5c = "A-4E Skyhawk";
-        t88om52o = k3xs0is5.vw7djewh.USN;
+        t88om52o = ValleRa.k3xs0is5.vw7djewh.USN;
         pec09tgt = 1965;
         uw0oe8z6 = 1968;
         b14l5e81 = 3;

@@ -11,7 +11,7 @@ public class q5141zdo : liqp5wia
     {
         w644g5m0 = "A-4F_74";
         wnm1rm5c = "A-4F Skyhawk";
-        t88om52o = k3xs0is5.vw7djewh.USN;
+        t88om52o = ValleRa.k3xs0is5.vw7djewh.USN;
         pec09tgt = 1974;
         uw0oe8z6 = 1975;
         b14l5e81 = 3;

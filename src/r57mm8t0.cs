@@ -12,7 +12,7 @@ public class r57mm8t0 : liqp5wia
         w644g5m0 = "A-4C";
         wnm1rm5c = "A4D-2N (A-4C) Skyhawk";
         s8b8205r = "A4D-2N Skyhawk";
-        t88om52o = k3xs0is5.vw7djewh.USN;
+        t88om52o = ValleRa.k3xs0is5.vw7djewh.USN;
         pec09tgt = 1960;
         uw0oe8z6 = 1965;
         b14l5e81 = 3;

@@ -1,0 +1,11 @@
+namespace ValleRa
+{
+	public static class Nation
+	{
+		public enum ServiceBranch
+		{
+			USN,
+			USAF
+		}
+	}
+}
