@@ -10,8 +10,8 @@ namespace ValleRa
 		protected string _key;				// Used for internal purposes
 		protected bool _ad_loaded;			// Indicates the provider reported a loaded ad
 		/// <summary>
-		/// Never cleared after a failure, so IsFullScreenLoaded in this base class stays false from
-		/// then on.
+		/// Cleared by the next loaded ad, so IsFullScreenLoaded in this base class is true again
+		/// once a later load succeeds.
 		/// </summary>
 		protected bool _ad_failed;			// Indicates the provider reported a load failure
 
@@ -58,6 +58,7 @@ namespace ValleRa
 		public virtual void OnLoaded()
 		{
 			_ad_loaded = true;
+			_ad_failed = false;
 		}
 
 		public virtual void OnLoadFailed()
