@@ -8,7 +8,7 @@ namespace ValleRa
 	/// constructor, makes fuel_flow_altitude_table and stall_aoa_table itself, then calls
 	/// InitializeTables, SetDragMachFactors, fills the other tables and calls FinalizeData last.
 	/// </summary>
-	public class AircraftData
+	public abstract class AircraftData
 	{
 		public class PropellerData
 		{

@@ -7,7 +7,7 @@ namespace ValleRa
 	/// Each name with an AircraftData counterpart reads and writes that member, so the game sees a
 	/// value whichever name set it was set under. The names without one are this class's own.
 	/// </summary>
-	public class liqp5wia : AircraftData
+	public abstract class liqp5wia : AircraftData
 	{
 		// Names of AircraftData members
 		public Nation.ServiceBranch t88om52o { get => origin_country; set => origin_country = value; }
