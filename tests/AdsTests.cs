@@ -106,6 +106,27 @@ public class AdsTests : IDisposable
 		SspBanner.OnActiveUpdate();
 	}
 
+	// The controllers' lock works as its default value, and the holding thread may take it again
+	[Fact]
+	public void DefaultLockIsSharedAndReentrant()
+	{
+		k6dgk1pl held = default(k6dgk1pl);
+		held.u97cnn98();
+		held.u97cnn98();
+		bool takenElsewhere = TryTake();
+		held.thp5l6j3();
+		held.thp5l6j3();
+		Assert.False(takenElsewhere);
+		Assert.True(TryTake());
+	}
+
+	// Takes and releases another default lock on another thread, within a short wait
+	private static bool TryTake()
+	{
+		k6dgk1pl other = default(k6dgk1pl);
+		return System.Threading.Tasks.Task.Run(() => { other.u97cnn98(); other.thp5l6j3(); }).Wait(500);
+	}
+
 	// Job 1: the cycle starts on Amazon; while Amazon has not started, AdMob shows the banner
 	[Fact]
 	public void BannerShowsThroughAdMobWhileAmazonHasNotStarted()
