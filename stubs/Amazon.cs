@@ -36,7 +36,6 @@ public static class EasyAmazonAdsManager
 	public static readonly AdSlot Banner = new AdSlot();
 	public static readonly AdSlot Interstitial = new AdSlot();
 	public static bool BannerExpanded;
-	public static AmazonBannerSize BannerSize;
 
 	public static event Action<string> onInit;
 	public static event Action<string> onFailedToInit;
@@ -52,7 +51,6 @@ public static class EasyAmazonAdsManager
 	// The two switches are passed as false by the game; the stand-in reads neither.
 	public static void Init(string appKey, AmazonBannerSize size, AmazonBannerPlacement placement, bool switch1, bool switch2)
 	{
-		BannerSize = size;
 		Start.Request();
 	}
 
