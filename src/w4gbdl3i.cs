@@ -16,7 +16,7 @@ public class w4gbdl3i : prl6zpf7 {
             new ValleRa.Math.Vector3D(-4.26, -3.27, -0.71),
             new ValleRa.Math.Vector3D(4.26, -3.27, -0.71),
             new ValleRa.Math.Vector3D(-3.27, -2.2199999999999998, -0.87),
-            new ValleRa.Math.Vector3D(3.27, -2.2199999999999998, -0.96),
+            new ValleRa.Math.Vector3D(3.27, -2.2199999999999998, -0.87),
         };
         g5yjt8xa = new[] {
             new ValleRa.Math.Angles3D(0, -4, 0),

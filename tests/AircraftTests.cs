@@ -97,7 +97,7 @@ public class AircraftTests
 	{
 		AircraftData atg66 = new w4gbdl3i();
 		Assert.Equal(new[] { "AGM-12B", "AGM-12B", "AGM-45A", "AGM-45A" }, StationNames(atg66, AircraftData.StationKind.Weapon));
-		Assert.Equal(-0.96, atg66.store_stations[3].position.z);
+		Assert.Equal(-0.87, atg66.store_stations[3].position.z);
 		Assert.Equal(new[] { "20MM_M61A1" }, StationNames(atg66, AircraftData.StationKind.Gun));
 		Assert.Equal(Enumerable.Repeat("AIM-9B", 4), StationNames(new prl6zpf7(), AircraftData.StationKind.Weapon));
 
