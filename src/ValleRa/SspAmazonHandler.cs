@@ -43,6 +43,7 @@ namespace ValleRa
 		public override void Clear()
 		{
 			_initiated = false;
+			RemoveInitHandlers();
 
 			// Remove event handlers if attached
 			if (BannerInitiated)

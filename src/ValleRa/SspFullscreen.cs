@@ -60,6 +60,8 @@ namespace ValleRa
 		public static void Enable()
 		{
 			_lock.u97cnn98();
+			// Clears the earlier handlers and any reset pending from a Disable while shown.
+			Reset();
 			_isClosed = true;
 			// Every Enable rebuilds handlers, so display count and provider choice start over.
 			_initiated = false;
