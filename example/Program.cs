@@ -98,9 +98,7 @@ public static class Program
 		PrintTable("flaps lift by Mach", aircraft.flaps_lift_table, mach);
 		PrintTable("drag by Mach", aircraft.drag_mach_table, mach);
 		PrintTable("fuel flow by altitude", aircraft.fuel_flow_altitude_table, altitude);
-		liqp5wia second = aircraft as liqp5wia;
-		if (second != null)
-			PrintTable("second Mach table (m67fu56b)", second.m67fu56b, mach);
+		PrintTable("afterburning thrust by Mach", aircraft.afterburning_thrust_mach_table, mach);
 		if (aircraft.stall_aoa_table == null)
 		{
 			Console.WriteLine("  stall table: not set");

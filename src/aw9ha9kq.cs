@@ -2,68 +2,68 @@ using ValleRa.Math;
 using ValleRa;
 
 /// <summary>
-/// A-4F variant with a higher q47x15ar, tables with 28 entries, and he5pui85 set.
+/// A-4F variant with a higher max_thrust, tables with 28 entries, and encyclopedia_fm_mach_max set.
 /// </summary>
-public class aw9ha9kq : liqp5wia
+public class aw9ha9kq : AircraftData
 {
     public aw9ha9kq() : base()
     {
-        w644g5m0 = "A-4F";
-        wnm1rm5c = "A-4F Skyhawk";
-        t88om52o = ValleRa.k3xs0is5.vw7djewh.USN;
-        pec09tgt = 1967;
-        uw0oe8z6 = 1975;
-        b14l5e81 = 3;
-        q17k383f = "A-4";
-        c6729364 = false;
-        s9n1509u = true;
+        class_name = "A-4F";
+        short_fullname = "A-4F Skyhawk";
+        origin_country = Nation.ServiceBranch.USN;
+        first_flight_year = 1967;
+        last_built_year = 1975;
+        performance_class = 3;
+        encyclopedia_class_name = "A-4";
+        critical_aoa_above_cells_no_process_monitoring = false;
+        has_tail_hook = true;
         // Set only in the A-4F classes; the others keep whatever the base gives this field.
-        he5pui85 = 1.1;
-        dlv52w2o = 0.5;
-        sy6vzg0w = 1.0;
-        l5oxt2u5 = 2.0;
-        u08123kp = 240.0;
-        ro31v71p = true;
-        cewt4ou1 = 2653.56;
-        d20sgjj3 = 0.86;
-        iy42w682 = 20.0;
-        kz1s43f5 = 4.0;
-        zata875b = "The A-4F is an improved version of A-4 with extra ECM in the 'humpback' avionics bay.";
-        u6gg61o8 = 4612.7;
-        eis4v7kn = 2489.4;
-        k476psbn = 20314.6;
-        a7bc92r2 = 6345.6;
-        z9h739y0 = 22903.2;
-        v0841a62 = 24.15;
-        z7q8kjgf = 8.38;
-        fe1c96fk = 3.29;
-        bx3qi928 = 7;
-        vib415n6 = 302.67;
-        hgm65956 = 0.933;
-        bz3hv6ow = 0.933;
-        x5rg5839 = 15087.6;
-        ec747z2c = -0.0172;
-        q79928iu = 3.7362;
-        r0woeqkg = 0.0129;
-        o6zflzr3 = -11.0137;
-        xw1dte8r = -1.6691;
-        b23w402q = -1.0358;
-        p8219wey = -0.1669;
-        n23cp5l8 = -0.26;
-        qq373n7n = 0.0883;
-        pnh5m62g = 0.4025;
-        u6414h5l = 0.0212;
-        mw08l9bb = -1.7957;
-        f14vv8c9 = 0.632;
-        w18mf0k5 = 0.25;
-        cl3v62d3 = 19.68;
-        r4im22i9 = 180.0 + 90;
-        lk2762l7 = 177.1;
-        sod85zl8 = 2.0;
+        encyclopedia_fm_mach_max = 1.1;
+        theory_flame_cold_friction = 0.5;
+        theory_flame_cold_cx = 1.0;
+        theory_flame_cold_area = 2.0;
+        thrust_slst_hot = 240.0;
+        need_afterburner = true;
+        afterburning_firepower = 2653.56;
+        engine_time_to_burn = 0.86;
+        engine_time_to_wind_up = 20.0;
+        smoke_pos_offset = 4.0;
+        encyclopedia_overview = "The A-4F is an improved version of A-4 with extra ECM in the 'humpback' avionics bay.";
+        mass_empty = 4612.7;
+        engine_mass = 2489.4;
+        mass_normal = 20314.6;
+        mass_max = 6345.6;
+        mass_max_payload = 22903.2;
+        wing_area = 24.15;
+        wing_span = 8.38;
+        wing_chord = 3.29;
+        max_overload = 7;
+        wing_loading = 302.67;
+        engine_wet_dry_mass = 0.933;
+        engine_dry_mass_ratio = 0.933;
+        range_nominal_fuel = 15087.6;
+        cx_min_zero_aoa = -0.0172;
+        cx_max = 3.7362;
+        cx0 = 0.0129;
+        pitch_damping = -11.0137;
+        roll_damping = -1.6691;
+        yaw_damping = -1.0358;
+        pitch_stability = -0.1669;
+        roll_stability = -0.26;
+        yaw_stability = 0.0883;
+        side_force = 0.4025;
+        yaw_roll_coupling = 0.0212;
+        elevator_power = -1.7957;
+        oswald_efficiency = 0.632;
+        buffet_margin = 0.25;
+        critical_aoa = 19.68;
+        approach_speed = 180.0 + 90;
+        stall_speed = 177.1;
+        gear_drag = 2.0;
         double[] speed0 = { 1, 1, 1, 1, 1, 1, 0.964, 0.967, 0.966, 1.148, 5.477, 5.765, 6.034 };
-        j9164xrl = false;
+        left_right_same_control_surface = false;
         // The scale for cdmSpeed0; 1.000 becomes 41368.5 and 1.231 becomes about 50925.
-        q47x15ar = 41368.5;
+        max_thrust = 41368.5;
         // 28 entries, one fewer than the A-4C and A-4E tables, so the final 0.0 sits at 16459.2.
         double[] CLmach = { 1.0, 0.952, 0.906, 0.86, 0.816, 0.773, 0.731, 0.691, 0.652, 0.614, 0.578, 0.543, 0.509, 0.467,
         0.419, 0.374, 0.333, 0.295, 0.26, 0.223, 0.191, 0.163, 0.139, 0.118, 0.099, 0.083, 0.069, 0.0 };
@@ -83,63 +83,63 @@ public class aw9ha9kq : liqp5wia
 0.932, 0.933, 0.933, 0.933, 0.933, 0.933, 0.933, 0.931, 0.926, 0.920, 0.914, 0.908,
 0.900, 0.585, 0.585, 0.0 };
 
-        ue842w53 = new Table1D();
-        ue842w53.Set(609.6, 0, altitudeValues, false);
+        fuel_flow_altitude_table = new Table1D();
+        fuel_flow_altitude_table.Set(609.6, 0, altitudeValues, false);
 
-        i2trl4yd = new Vector3D[4];
-        i2trl4yd[0] = new Vector3D(-1.91, 0.2, -1.23);
-        i2trl4yd[1] = new Vector3D(1.91, 0.2, -1.23);
-        i2trl4yd[2] = new Vector3D(-2.91, -0.57, -1.14);
-        i2trl4yd[3] = new Vector3D(2.91, -0.57, -1.14);
-        nca458y5 = new string[2];
-        nca458y5[0] = "AGM-12B";
-        nca458y5[1] = "AGM-45A";
-        o420678x = new int[2];
-        o420678x[0] = 2;
-        o420678x[1] = 2;
-        t1476ma0 = new string[1];
-        t1476ma0[0] = "20MM_MK12";
-        nouh0rv0 = new int[1];
-        nouh0rv0[0] = 2;
-        t8v54ea1 = new Vector3D[2];
-        t8v54ea1[0] = new Vector3D(-0.55, 2.50, -0.58);
-        t8v54ea1[1] = new Vector3D(0.55, 2.65, -0.58);
-        thm4500b = 200;
+        weapon_positions = new Vector3D[4];
+        weapon_positions[0] = new Vector3D(-1.91, 0.2, -1.23);
+        weapon_positions[1] = new Vector3D(1.91, 0.2, -1.23);
+        weapon_positions[2] = new Vector3D(-2.91, -0.57, -1.14);
+        weapon_positions[3] = new Vector3D(2.91, -0.57, -1.14);
+        default_weapon_names = new string[2];
+        default_weapon_names[0] = "AGM-12B";
+        default_weapon_names[1] = "AGM-45A";
+        default_weapon_counts = new int[2];
+        default_weapon_counts[0] = 2;
+        default_weapon_counts[1] = 2;
+        gun_names = new string[1];
+        gun_names[0] = "20MM_MK12";
+        gun_counts = new int[1];
+        gun_counts[0] = 2;
+        gun_positions = new Vector3D[2];
+        gun_positions[0] = new Vector3D(-0.55, 2.50, -0.58);
+        gun_positions[1] = new Vector3D(0.55, 2.65, -0.58);
+        gun_ammo = 200;
 
-        j9ecd25u = false;
+        has_drag_chute = false;
 
-        yu79l45l = 2;
+        gun_burst_count = 2;
         // Higher than the 30 used by og23dy5v.
-        q02p6x0n = 40;
-        qc22upk8 = 3;
-        qf3b757h = new Vector3D(-0.15, -4.414, -0.365);
-        dc1rb396 = new Vector3D(-2.59, 0, -9.66);
-        w60y2h0w = false;
+        gun_burst_length = 40;
+        gun_dispersion = 3;
+        pilot_eye_offset = new Vector3D(-0.15, -4.414, -0.365);
+        mass_offset_empty = new Vector3D(-2.59, 0, -9.66);
+        wheels_wind_pressure = false;
 
         // Degree pairs, converted to radians below.
         double[,] dragTable = { { 13.5, 0 }, { 14, 1 } };
 
 #pragma warning disable IDE0017
-        sj6829k7 = new TablePair(dragTable, false);
+        stall_aoa_table = new TablePair(dragTable, false);
 #pragma warning restore IDE0017
         // Converts 13.5 and 14 degrees with the pi/180 factor.
-        sj6829k7.MultiplyScale(0.017453292519943295);
-        cez2326i = 2.0;
-        w3p02u07 = new Vector3D(4.203, -1.609, -0.482);
-        r5urwj9y = new Vector3D[1];
-        r5urwj9y[0] = new Vector3D(0.0, -5.31, 0.16);
+        stall_aoa_table.MultiplyScale(0.017453292519943295);
+        stall_severity = 2.0;
+        mast_mass_center_offset = new Vector3D(4.203, -1.609, -0.482);
+        verboten_weapons = new Vector3D[1];
+        verboten_weapons[0] = new Vector3D(0.0, -5.31, 0.16);
 
         // Has to run before the Set calls on the tables.
-        s26cx4f4();
-        am6xis38(speed0);
-        dohq5x42.Set(firstTableStep, firstTableStart, firstTableValues, false);
-        bl7i5f38.Set(secondTableStep, secondTableStart, secondTableValues, false);
-        u44n9482.Set(609.6, 0, CLmach, false);
-        r7y7k55s.Set(0.1, 0, cdmSpeed0, false);
-        // Must follow the Set on r7y7k55s.
-        r7y7k55s.MultiplyValues(q47x15ar);
+        InitializeTables();
+        SetDragMachFactors(speed0);
+        flaps_lift_table.Set(firstTableStep, firstTableStart, firstTableValues, false);
+        lift_mach_table.Set(secondTableStep, secondTableStart, secondTableValues, false);
+        thrust_altitude_table.Set(609.6, 0, CLmach, false);
+        thrust_mach_table.Set(0.1, 0, cdmSpeed0, false);
+        // Must follow the Set on thrust_mach_table.
+        thrust_mach_table.MultiplyValues(max_thrust);
 
         // Last step, reading every field set above.
-        z97v5tp2();
+        FinalizeData();
     }
 }

@@ -5,69 +5,69 @@ using ValleRa;
 /// Same layout as the other variants; it differs in mass, engine, tables and the two-station store
 /// layout.
 /// </summary>
-public class k122bv87 : liqp5wia
+public class k122bv87 : AircraftData
 {
     public k122bv87() : base()
     {
-        w644g5m0 = "A-4E";
-        wnm1rm5c = "A4D-5 (A-4E) Skyhawk";
-        s8b8205r = "A4D-5 Skyhawk";
-        t88om52o = ValleRa.k3xs0is5.vw7djewh.USN;
-        pec09tgt = 1962;
-        uw0oe8z6 = 1965;
-        b14l5e81 = 3;
-        q17k383f = "A-4";
-        c6729364 = false;
-        s9n1509u = true;
-        dlv52w2o = 0.5;
-        sy6vzg0w = 1.0;
-        l5oxt2u5 = 2.0;
-        u08123kp = 240.0;
-        ro31v71p = true;
-        cewt4ou1 = 2653.56;
+        class_name = "A-4E";
+        short_fullname = "A4D-5 (A-4E) Skyhawk";
+        unique_fullname = "A4D-5 Skyhawk";
+        origin_country = Nation.ServiceBranch.USN;
+        first_flight_year = 1962;
+        last_built_year = 1965;
+        performance_class = 3;
+        encyclopedia_class_name = "A-4";
+        critical_aoa_above_cells_no_process_monitoring = false;
+        has_tail_hook = true;
+        theory_flame_cold_friction = 0.5;
+        theory_flame_cold_cx = 1.0;
+        theory_flame_cold_area = 2.0;
+        thrust_slst_hot = 240.0;
+        need_afterburner = true;
+        afterburning_firepower = 2653.56;
         // Lower than the 1.04 used by r57mm8t0.
-        d20sgjj3 = 0.82;
-        iy42w682 = 20.0;
-        kz1s43f5 = 4.0;
-        zata875b = "The A4D-5 (A-4E) is an improved version of A-4 with extra pylons and more powerful engine.";
-        u6gg61o8 = 4211.2;
-        eis4v7kn = 2489.4;
-        k476psbn = 18546.6;
-        a7bc92r2 = 5793.4;
-        z9h739y0 = 20910.0;
-        v0841a62 = 24.15;
-        z7q8kjgf = 8.38;
-        fe1c96fk = 3.29;
-        bx3qi928 = 7;
-        vib415n6 = 297.52;
-        hgm65956 = 0.909;
-        bz3hv6ow = 0.909;
-        x5rg5839 = 15697.2;
-        ec747z2c = -0.0156;
-        q79928iu = 3.7362;
-        r0woeqkg = 0.0129;
-        o6zflzr3 = -10.4896;
-        xw1dte8r = -1.6691;
-        b23w402q = -1.0358;
-        p8219wey = -0.1669;
-        n23cp5l8 = -0.26;
-        qq373n7n = 0.0883;
-        pnh5m62g = 0.4025;
-        u6414h5l = 0.0212;
-        mw08l9bb = -1.7224;
-        f14vv8c9 = 0.632;
-        w18mf0k5 = 0.25;
-        cl3v62d3 = 19.68;
-        r4im22i9 = 180.0 + 90;
-        lk2762l7 = 177.1;
-        sod85zl8 = 2.0;
+        engine_time_to_burn = 0.82;
+        engine_time_to_wind_up = 20.0;
+        smoke_pos_offset = 4.0;
+        encyclopedia_overview = "The A4D-5 (A-4E) is an improved version of A-4 with extra pylons and more powerful engine.";
+        mass_empty = 4211.2;
+        engine_mass = 2489.4;
+        mass_normal = 18546.6;
+        mass_max = 5793.4;
+        mass_max_payload = 20910.0;
+        wing_area = 24.15;
+        wing_span = 8.38;
+        wing_chord = 3.29;
+        max_overload = 7;
+        wing_loading = 297.52;
+        engine_wet_dry_mass = 0.909;
+        engine_dry_mass_ratio = 0.909;
+        range_nominal_fuel = 15697.2;
+        cx_min_zero_aoa = -0.0156;
+        cx_max = 3.7362;
+        cx0 = 0.0129;
+        pitch_damping = -10.4896;
+        roll_damping = -1.6691;
+        yaw_damping = -1.0358;
+        pitch_stability = -0.1669;
+        roll_stability = -0.26;
+        yaw_stability = 0.0883;
+        side_force = 0.4025;
+        yaw_roll_coupling = 0.0212;
+        elevator_power = -1.7224;
+        oswald_efficiency = 0.632;
+        buffet_margin = 0.25;
+        critical_aoa = 19.68;
+        approach_speed = 180.0 + 90;
+        stall_speed = 177.1;
+        gear_drag = 2.0;
         // Same shape as the other speed tables: six unit entries, then a jump after the tenth
         // value.
         double[] speed0 = { 1, 1, 1, 1, 1, 1, 0.964, 0.967, 0.966, 1.148, 5.477, 5.765, 6.034 };
-        j9164xrl = false;
+        left_right_same_control_surface = false;
         // Scales cdmSpeed0 at the end of the constructor; for example, 1.231 times 37809.9 gives
         // about 46544.
-        q47x15ar = 37809.9;
+        max_thrust = 37809.9;
         double[] CLmach = { 1.0, 0.952, 0.906, 0.86, 0.816, 0.773, 0.731, 0.691, 0.652, 0.614, 0.578, 0.543, 0.509, 0.468,
         0.421, 0.377, 0.337, 0.3, 0.265, 0.229, 0.197, 0.169, 0.146, 0.124, 0.106, 0.09, 0.076, 0.063, 0.0 };
         double[] cdmSpeed0 = { 1.000, 0.968, 0.952, 0.948, 0.955, 0.975, 1.006, 1.046, 1.098, 1.160, 1.231, 0.0 };
@@ -87,58 +87,58 @@ public class k122bv87 : liqp5wia
 0.909, 0.909, 0.909, 0.909, 0.909, 0.909, 0.909, 0.909, 0.909, 0.909, 0.909, 0.909,
 0.903, 0.519, 0.519, 0.519, 0.0 };
 
-        ue842w53 = new Table1D();
-        ue842w53.Set(609.6, 0, altitudeValues, false);
+        fuel_flow_altitude_table = new Table1D();
+        fuel_flow_altitude_table.Set(609.6, 0, altitudeValues, false);
 
-        nca458y5 = new string[1];
-        nca458y5[0] = "AGM-12B";
-        o420678x = new int[1];
-        // Two stores of the single listed type, matched by the two positions in i2trl4yd.
-        o420678x[0] = 2;
-        i2trl4yd = new Vector3D[2];
-        i2trl4yd[0] = new Vector3D(-1.91, 0.2, -1.23);
-        i2trl4yd[1] = new Vector3D(1.91, 0.2, -1.23);
-        d341mh1m = new Vector3D[2];
-        d341mh1m[0] = new Vector3D(-2.91, -.67, -1.03);
-        d341mh1m[1] = new Vector3D(2.91, -.67, -1.03);
-        uct3z70m = "Rocket_275";
-        vm1vu162 = 19;
-        ebl7eigx = 390.0;
-        t1476ma0 = new string[1];
-        t1476ma0[0] = "20MM_MK12";
-        nouh0rv0 = new int[1];
-        nouh0rv0[0] = 2;
-        t8v54ea1 = new Vector3D[2];
-        t8v54ea1[0] = new Vector3D(-0.55, 2.50, -0.58);
-        t8v54ea1[1] = new Vector3D(0.55, 2.65, -0.58);
-        thm4500b = 200;
+        default_weapon_names = new string[1];
+        default_weapon_names[0] = "AGM-12B";
+        default_weapon_counts = new int[1];
+        // Two stores of the single listed type, matched by the two positions in weapon_positions.
+        default_weapon_counts[0] = 2;
+        weapon_positions = new Vector3D[2];
+        weapon_positions[0] = new Vector3D(-1.91, 0.2, -1.23);
+        weapon_positions[1] = new Vector3D(1.91, 0.2, -1.23);
+        rocket_pod_positions = new Vector3D[2];
+        rocket_pod_positions[0] = new Vector3D(-2.91, -.67, -1.03);
+        rocket_pod_positions[1] = new Vector3D(2.91, -.67, -1.03);
+        rocket_type = "Rocket_275";
+        rockets_per_pod = 19;
+        rocket_pod_mass = 390.0;
+        gun_names = new string[1];
+        gun_names[0] = "20MM_MK12";
+        gun_counts = new int[1];
+        gun_counts[0] = 2;
+        gun_positions = new Vector3D[2];
+        gun_positions[0] = new Vector3D(-0.55, 2.50, -0.58);
+        gun_positions[1] = new Vector3D(0.55, 2.65, -0.58);
+        gun_ammo = 200;
 
-        j9ecd25u = false;
+        has_drag_chute = false;
 
         // Angles in degrees, converted by the pi/180 scale below.
         double[,] dragTable = { { 13.5, 0 }, { 14, 1 } };
 
 #pragma warning disable IDE0017
-        sj6829k7 = new TablePair(dragTable, false);
+        stall_aoa_table = new TablePair(dragTable, false);
 #pragma warning restore IDE0017
         // This turns 13.5 and 14 degrees into radians.
-        sj6829k7.MultiplyScale(0.017453292519943295);
-        cez2326i = 2.0;
-        w3p02u07 = new Vector3D(4.203, -1.609, -0.482);
-        r5urwj9y = new Vector3D[1];
-        r5urwj9y[0] = new Vector3D(0.0, -5.31, 0.16);
+        stall_aoa_table.MultiplyScale(0.017453292519943295);
+        stall_severity = 2.0;
+        mast_mass_center_offset = new Vector3D(4.203, -1.609, -0.482);
+        verboten_weapons = new Vector3D[1];
+        verboten_weapons[0] = new Vector3D(0.0, -5.31, 0.16);
 
         // The tables filled next have to exist first, so this call comes before them.
-        s26cx4f4();
-        am6xis38(speed0);
-        dohq5x42.Set(firstTableStep, firstTableStart, firstTableValues, false);
-        bl7i5f38.Set(secondTableStep, secondTableStart, secondTableValues, false);
-        u44n9482.Set(609.6, 0, CLmach, false);
-        r7y7k55s.Set(0.1, 0, cdmSpeed0, false);
+        InitializeTables();
+        SetDragMachFactors(speed0);
+        flaps_lift_table.Set(firstTableStep, firstTableStart, firstTableValues, false);
+        lift_mach_table.Set(secondTableStep, secondTableStart, secondTableValues, false);
+        thrust_altitude_table.Set(609.6, 0, CLmach, false);
+        thrust_mach_table.Set(0.1, 0, cdmSpeed0, false);
         // Done after the Set; reversing the two calls scales values that are then overwritten.
-        r7y7k55s.MultiplyValues(q47x15ar);
+        thrust_mach_table.MultiplyValues(max_thrust);
 
         // Final base setup; it needs every assignment above.
-        z97v5tp2();
+        FinalizeData();
     }
 }

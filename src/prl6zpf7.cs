@@ -1,149 +1,149 @@
-using ValleRa.k3xs0is5;
+using ValleRa;
 using ValleRa.Math;
 
 /// <summary>
 /// This is a separate copy of the hl74b9ns data, not a subclass. An edit to one class is not picked
-/// up by the other. It differs in years, he5pui85, the masses and inertias, ec747z2c, mw08l9bb,
-/// mach_tableMyMul and the fields set after yu79l45l.
+/// up by the other. It differs in years, encyclopedia_fm_mach_max, the masses and inertias, cx_min_zero_aoa, elevator_power,
+/// flapsLift and the fields set after gun_burst_count.
 /// </summary>
-public class prl6zpf7 : ValleRa.liqp5wia {
+public class prl6zpf7 : ValleRa.AircraftData {
     public prl6zpf7() {
-        w644g5m0 = "F-105D_66";
-        wnm1rm5c = "F-105D Thunderchief";
-        t88om52o = vw7djewh.USAF;
+        class_name = "F-105D_66";
+        short_fullname = "F-105D Thunderchief";
+        origin_country = Nation.ServiceBranch.USAF;
 
-        pec09tgt = 1966;
-        uw0oe8z6 = 1973;
-        b14l5e81 = 3;
-        q17k383f = "F-105";
+        first_flight_year = 1966;
+        last_built_year = 1973;
+        performance_class = 3;
+        encyclopedia_class_name = "F-105";
 
-        // q3fc77a1 holds the w644g5m0 value of hl74b9ns.
+        // ModifiedFrom holds the class_name value of hl74b9ns.
         q41brd93 = true;
         yl51ks39 = true;
-        q3fc77a1 = "F-105D";
-        c6729364 = false;
+        ModifiedFrom = "F-105D";
+        critical_aoa_above_cells_no_process_monitoring = false;
 
         vcechw35 = true;
-        g605l1zr = 45.0;
+        max_ai_bank = 45.0;
 
-        he5pui85 = 1.1;
-        dlv52w2o = 0.5;
-        sy6vzg0w = 2;
-        l5oxt2u5 = 2.0;
-        u08123kp = 240;
-        ro31v71p = true;
+        encyclopedia_fm_mach_max = 1.1;
+        theory_flame_cold_friction = 0.5;
+        theory_flame_cold_cx = 2;
+        theory_flame_cold_area = 2.0;
+        thrust_slst_hot = 240;
+        need_afterburner = true;
 
-        cewt4ou1 = 4570.1;
-        d20sgjj3 = 0.79;
-        iy42w682 = 25.5;
-        kz1s43f5 = 4.5;
-        c54v95fv = 10.55;
+        afterburning_firepower = 4570.1;
+        engine_time_to_burn = 0.79;
+        engine_time_to_wind_up = 25.5;
+        smoke_pos_offset = 4.5;
+        exhaust_pos_offset = 10.55;
 
-        zata875b =
+        encyclopedia_overview =
             "The F-105D in 1966 is upgraded with additional armor and RWR gear.";
-        u6gg61o8 = 12474;
-        eis4v7kn = 4130.7;
-        k476psbn = 209679.2;
-        a7bc92r2 = 15817;
-        z9h739y0 = 221549.5;
-        v0841a62 = 35.77;
-        z7q8kjgf = 10.65;
-        fe1c96fk = 3.50;
-        bx3qi928 = 7.33;
-        vib415n6 = 373.7;
-        hgm65956 = 2.105;
-        bz3hv6ow = 0.98;
-        x5rg5839 = 15240;
+        mass_empty = 12474;
+        engine_mass = 4130.7;
+        mass_normal = 209679.2;
+        mass_max = 15817;
+        mass_max_payload = 221549.5;
+        wing_area = 35.77;
+        wing_span = 10.65;
+        wing_chord = 3.50;
+        max_overload = 7.33;
+        wing_loading = 373.7;
+        engine_wet_dry_mass = 2.105;
+        engine_dry_mass_ratio = 0.98;
+        range_nominal_fuel = 15240;
         uti9697r = 12700;
-        ec747z2c = -0.035;
-        q79928iu = 3.8747;
-        r0woeqkg = 0.0171;
-        o6zflzr3 = -30.0062;
-        xw1dte8r = -3.6045;
-        b23w402q = -0.6883;
-        p8219wey = -0.0426;
-        n23cp5l8 = -0.2685;
-        qq373n7n = 0.0562;
-        pnh5m62g = 0.1315;
-        u6414h5l = -0.0263;
-        mw08l9bb = -1.9016;
-        f14vv8c9 = 0.6;
-        w18mf0k5 = 0.25;
-        cl3v62d3 = 24.34;
-        r4im22i9 = 230.41;
-        lk2762l7 = 236.15;
-        double[] mach_tableCy = new double[] {
+        cx_min_zero_aoa = -0.035;
+        cx_max = 3.8747;
+        cx0 = 0.0171;
+        pitch_damping = -30.0062;
+        roll_damping = -3.6045;
+        yaw_damping = -0.6883;
+        pitch_stability = -0.0426;
+        roll_stability = -0.2685;
+        yaw_stability = 0.0562;
+        side_force = 0.1315;
+        yaw_roll_coupling = -0.0263;
+        elevator_power = -1.9016;
+        oswald_efficiency = 0.6;
+        buffet_margin = 0.25;
+        critical_aoa = 24.34;
+        approach_speed = 230.41;
+        stall_speed = 236.15;
+        double[] dragMach = new double[] {
             1, 1, 1, 1, 1, 1, 0.987, 0.994, 1, 1, 2.586, 1.252, 2.073, 1.998, 1.930, 1.871, 1.767, 1.676, 1.601, 1.533, 1.472, 1.415, 1.367
         };
-        j9164xrl = true;
-        ca0k58i7 = 108981.4;
-        q47x15ar = 71616.4;
-        double[] alpha_tableCxAdd = new double[] {
+        left_right_same_control_surface = true;
+        afterburning_max_thrust = 108981.4;
+        max_thrust = 71616.4;
+        double[] thrustAltitude = new double[] {
             1, 0.952, 0.906, 0.860, 0.816, 0.773, 0.731, 0.691, 0.652, 0.614, 0.578, 0.543, 0.509, 0.477, 0.446, 0.416, 0.388, 0.361, 0.335, 0.286, 0.244, 0.206, 0.175, 0.147, 0.123, 0.102, 0.084, 0
         };
-        double[] mach_tableCxMul = new double[] {
+        double[] afterburningThrustMach = new double[] {
             1, 0.979, 0.972, 0.979, 1, 1.035, 1.084, 1.149, 1.230, 1.329, 1.448, 1.581, 1.734, 1.908, 2.105, 2.328, 2.579, 2.859, 3.170, 3.480, 3.782, 4.069, 4.335, 0
         };
-        double[] mach_tableCx = new double[] {
+        double[] thrustMach = new double[] {
             1, 0.968, 0.952, 0.948, 0.955, 0.975, 1.006, 1.046, 1.098, 1.16, 1.231, 1.305, 1.382, 1.463, 1.545, 1.626, 1.701, 1.77, 1.827, 1.868, 1.889, 1.884, 1.849, 0
         };
 
-        double inputTau = 0;
-        double inputMax = 0.1;
+        double flapsStart = 0;
+        double flapsStep = 0.1;
         // The entries differ from hl74b9ns by about 0.001 from index 6 on. The first six stay at
         // 1.
-        double[] mach_tableMyMul = new double[] {
+        double[] flapsLift = new double[] {
             1, 1, 1, 1, 1, 1, 0.998, 0.977, 0.951, 0.951, 0.879, 0.879, 0.879, 0.879, 0.879, 0.879, 0.879, 0.879, 0.879, 0.879, 0.879, 0.879, 0.879
         };
-        double outputTau = 0;
-        double outputMax = 0.1;
+        double liftMachStart = 0;
+        double liftMachStep = 0.1;
 
-        double[] mach_tableMxWy = new double[] {
+        double[] liftMach = new double[] {
             1.1, 1.094, 1.075, 1.044, 1, 0.994, 0.991, 0.98, 0.97, 0.968, 0.892, 0.756, 0.607, 0.5, 0.416, 0.353, 0.298, 0.26, 0.229, 0.202, 0.192, 0.187, 0.182
         };
-        nca458y5 = new string[] { "AIM-9B" };
-        o420678x = new[] { 4 };
-        i2trl4yd = new Vector3D[] {
+        default_weapon_names = new string[] { "AIM-9B" };
+        default_weapon_counts = new[] { 4 };
+        weapon_positions = new Vector3D[] {
             new Vector3D(-4.51, -3.02, -0.58),
             new Vector3D(4.01, -3.02, -0.58),
             new Vector3D(-4.01, -3.02, -0.58),
             new Vector3D(4.51, -3.02, -0.58)
         };
-        g5yjt8xa = new Angles3D[] {
+        weapon_angles = new Angles3D[] {
             new Angles3D(0, -4, 90),
             new Angles3D(0, -4, 90),
             new Angles3D(0, -4, -90),
             new Angles3D(0, -4, -90)
         };
-        t1476ma0 = new[] { "20MM_M61A1" };
-        nouh0rv0 = new[] { 1 };
-        t8v54ea1 = new Vector3D[] { new Vector3D(-0.55, 7.06, -0.5700000000000001) };
-        thm4500b = 1028;
-        j852qetk = "R-14A";
-        oub5v74f = 23150;
-        // hl74b9ns sets yu79l45l to 1 and none of the three fields that follow. Here all three are
+        gun_names = new[] { "20MM_M61A1" };
+        gun_counts = new[] { 1 };
+        gun_positions = new Vector3D[] { new Vector3D(-0.55, 7.06, -0.5700000000000001) };
+        gun_ammo = 1028;
+        radar_name = "R-14A";
+        radar_range = 23150;
+        // hl74b9ns sets gun_burst_count to 1 and none of the three fields that follow. Here all three are
         // added alongside the value 2.
-        yu79l45l = 2;
-        q02p6x0n = 30;
-        l27mlo9y = true;
-        h7w8kc5l = 307.52;
+        gun_burst_count = 2;
+        gun_burst_length = 30;
+        need_oxygen_starter = true;
+        gun_mass = 307.52;
         kqpz7ltc = 0.6;
-        w3p02u07 = new Vector3D(5.258, -4.933, -0.063);
-        r5urwj9y = new[] {
+        mast_mass_center_offset = new Vector3D(5.258, -4.933, -0.063);
+        verboten_weapons = new[] {
             new Vector3D(0, -9.27, 0.010000000000000009)
         };
-        s26cx4f4();
-        am6xis38(mach_tableCy);
-        dohq5x42.Set(inputMax, inputTau, mach_tableMyMul, false);
-        bl7i5f38.Set(outputMax, outputTau, mach_tableMxWy, false);
-        // The alpha table gets 609.6 as its first argument. Every Mach table in this file gets
+        InitializeTables();
+        SetDragMachFactors(dragMach);
+        flaps_lift_table.Set(flapsStep, flapsStart, flapsLift, false);
+        lift_mach_table.Set(liftMachStep, liftMachStart, liftMach, false);
+        // The altitude table gets 609.6 as its first argument. Every Mach table in this file gets
         // 0.1.
-        u44n9482.Set(609.6, 0, alpha_tableCxAdd, false);
+        thrust_altitude_table.Set(609.6, 0, thrustAltitude, false);
 
-        m67fu56b.Set(0.1, 0, mach_tableCxMul, false);
-        m67fu56b.MultiplyValues(ca0k58i7);
-        r7y7k55s.Set(0.1, 0, mach_tableCx, false);
-        r7y7k55s.MultiplyValues(q47x15ar);
-        z97v5tp2();
+        afterburning_thrust_mach_table.Set(0.1, 0, afterburningThrustMach, false);
+        afterburning_thrust_mach_table.MultiplyValues(afterburning_max_thrust);
+        thrust_mach_table.Set(0.1, 0, thrustMach, false);
+        thrust_mach_table.MultiplyValues(max_thrust);
+        FinalizeData();
     }
 }

@@ -7,12 +7,12 @@ public class vyizn49h : okppls5x
 {
     public vyizn49h() 
     {
-        w644g5m0 = "F-15E_atg";
-        nca458y5 = new[] { "AGM-65D", "AIM-7M" };
+        class_name = "F-15E_atg";
+        default_weapon_names = new[] { "AGM-65D", "AIM-7M" };
         // 6 + 4 = 10, matching the ten positions and ten angles. The last four positions repeat
         // the base rails at ±3.26 and ±2.60.
-        o420678x = new[] { 6, 4 };
-        i2trl4yd = new[] {
+        default_weapon_counts = new[] { 6, 4 };
+        weapon_positions = new[] {
             new Vector3D(-2.93, 0.362, -0.833),
             new Vector3D(2.93, 0.362, -0.833),
             new Vector3D(-2.49, 0.367, -0.413),
@@ -24,7 +24,7 @@ public class vyizn49h : okppls5x
             new Vector3D(-2.60, 0.81, -0.11),
             new Vector3D(2.60, 0.81, -0.11)
         };
-        g5yjt8xa = new[] {
+        weapon_angles = new[] {
             new Angles3D(0, -1, 0),
             new Angles3D(0, -1, 0),
             new Angles3D(0, -1, -90),
@@ -36,8 +36,8 @@ public class vyizn49h : okppls5x
             new Angles3D(0, -1, -90),
             new Angles3D(0, -1, 90)
         };
-        // l48z7j1a runs after the new arrays are assigned.
-        l48z7j1a();
+        // FinalizeData runs after the new arrays are assigned.
+        FinalizeData();
     }
 
     /// <summary>
@@ -45,6 +45,6 @@ public class vyizn49h : okppls5x
     /// is why the variant is set again here.
     /// </summary>
     public vyizn49h(int variant) : this() {
-        c29za9hj = variant;
+        variant_index = variant;
     }
 }

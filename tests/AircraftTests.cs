@@ -13,7 +13,7 @@ public class AircraftTests
 
 	// Job 1: every plug-in type builds as the game builds it, and shows its values as AircraftData
 	[Fact]
-	public void EveryTypeBuildsAndShowsItsValuesWhicheverNameSetItUsed()
+	public void EveryTypeBuildsAndShowsItsValues()
 	{
 		AircraftData[] all = typeof(AircraftData).Assembly.GetTypes()
 			.Where(type => type.IsSubclassOf(typeof(AircraftData)) && !type.IsAbstract)
@@ -53,8 +53,8 @@ public class AircraftTests
 		Assert.Equal(new[] { 0.2356, 0.2443 }, a4a.stall_aoa_table.Keys.Select(key => System.Math.Round(key, 4)));
 		Assert.Equal(new[] { 0d, 1d }, a4a.stall_aoa_table.Values);
 
-		liqp5wia f105 = new hl74b9ns();
-		Assert.Equal(0.979 * 108981.4, f105.m67fu56b.Get(0.1), 6);
+		AircraftData f105 = new hl74b9ns();
+		Assert.Equal(0.979 * 108981.4, f105.afterburning_thrust_mach_table.Get(0.1), 6);
 	}
 
 	// Job 3: the store stations derived from the loadout fields
@@ -104,7 +104,7 @@ public class AircraftTests
 		AircraftData atg = new xj4y7ain();
 		Assert.Equal(Enumerable.Repeat("AIM-9B", 4), StationNames(atg, AircraftData.StationKind.Weapon));
 		Assert.Equal(Enumerable.Repeat("Rocket_275", 4), StationNames(atg, AircraftData.StationKind.RocketPod));
-		Assert.Equal("R-14A", ((liqp5wia) atg).j852qetk);
+		Assert.Equal("R-14A", atg.radar_name);
 
 		AircraftData f15atg = new vyizn49h();
 		Assert.Equal(Enumerable.Repeat("AGM-65D", 6).Concat(Enumerable.Repeat("AIM-7M", 4)), StationNames(f15atg, AircraftData.StationKind.Weapon));
@@ -118,13 +118,13 @@ public class AircraftTests
 		Assert.Equal(4, StationNames(usaf, AircraftData.StationKind.RocketPod).Length);
 	}
 
-	// bykk8gs2 clears the rocket pods and nothing else
+	// ClearRocketPods clears the rocket pods and nothing else
 	[Fact]
 	public void RocketPodResetLeavesTheOtherStores()
 	{
-		liqp5wia a4c = new r57mm8t0();
-		a4c.bykk8gs2();
-		a4c.l48z7j1a();
+		AircraftData a4c = new r57mm8t0();
+		a4c.ClearRocketPods();
+		a4c.FinalizeData();
 		Assert.Empty(StationNames(a4c, AircraftData.StationKind.RocketPod));
 		Assert.Equal(new[] { "AGM-12A" }, StationNames(a4c, AircraftData.StationKind.Weapon));
 		Assert.Equal(2, StationNames(a4c, AircraftData.StationKind.Gun).Length);
@@ -143,7 +143,7 @@ public class AircraftTests
 		Assert.Equal(7, new A7D78(7).variant_index);
 		Assert.Equal(5, new okppls5x(5).variant_index);
 		vyizn49h f15atg = new vyizn49h(3);
-		Assert.Equal((3, "AGM-65D"), (f15atg.c29za9hj, f15atg.store_stations[0].name));
+		Assert.Equal((3, "AGM-65D"), (f15atg.variant_index, f15atg.store_stations[0].name));
 	}
 
 	[Fact]

@@ -103,6 +103,7 @@ namespace ValleRa
 		public double gear_drag;
 		public bool left_right_same_control_surface;
 		public double max_thrust;
+		public double afterburning_max_thrust;	// Scale of afterburning_thrust_mach_table
 		public PropellerData propeller;
 		public double propeller_torque_factor;
 		public double propeller_drag;
@@ -134,6 +135,8 @@ namespace ValleRa
 		public int gun_dispersion;
 		public Vector3D[] verboten_weapons;
 		public List<StoreStation> store_stations;
+		public string radar_name;
+		public double radar_range;
 
 		// Tables
 		public Table1D fuel_flow_altitude_table;
@@ -143,6 +146,23 @@ namespace ValleRa
 		public Table1D lift_mach_table;
 		public Table1D thrust_altitude_table;
 		public Table1D thrust_mach_table;
+		public Table1D afterburning_thrust_mach_table;
+
+		// Set by some types for the game; nothing here reads them
+		public double uti9697r;
+		public double kqpz7ltc;
+		public double t59l7v83;
+		public int qn916v55;
+		public int zs6kv04g;
+		public int wa1b1v7q;
+		public double nbyigvtr;
+		public double qcignz69;
+		public double b6xk7y6t;
+		public bool vcechw35;
+		public bool q41brd93;
+		public bool yl51ks39;
+		public string kpp216ns;
+		public string r976kzbt;
 
 		// Creates the tables the types fill after this call; the two they make before it are kept.
 		public void InitializeTables()
@@ -151,6 +171,7 @@ namespace ValleRa
 			lift_mach_table = new Table1D();
 			thrust_altitude_table = new Table1D();
 			thrust_mach_table = new Table1D();
+			afterburning_thrust_mach_table = new Table1D();
 		}
 
 		// The factors become the drag table, on 0.1 Mach steps from 0.
@@ -158,6 +179,15 @@ namespace ValleRa
 		{
 			drag_mach_table = new Table1D();
 			drag_mach_table.Set(0.1, 0, factors, false);
+		}
+
+		// Clears the rocket pods, ahead of a variant assigning its own; the other stores stay.
+		public void ClearRocketPods()
+		{
+			rocket_pod_positions = null;
+			rocket_type = null;
+			rockets_per_pod = 0;
+			rocket_pod_mass = 0;
 		}
 
 		public void SetPropellerDiameter(double diameter)
