@@ -21,7 +21,7 @@ public class AircraftTests
 		Assert.Equal(23, all.Length);
 		Assert.Equal(23, all.Select(aircraft => aircraft.class_name).Distinct().Count(name => name != null));
 
-		AircraftData a4c = new r57mm8t0();
+		AircraftData a4c = new A4C();
 		Assert.Equal("A-4C", a4c.class_name);
 		Assert.Equal("A4D-2N Skyhawk", a4c.unique_fullname);
 		Assert.Equal(Nation.ServiceBranch.USN, a4c.origin_country);
@@ -53,7 +53,7 @@ public class AircraftTests
 		Assert.Equal(new[] { 0.2356, 0.2443 }, a4a.stall_aoa_table.Keys.Select(key => System.Math.Round(key, 4)));
 		Assert.Equal(new[] { 0d, 1d }, a4a.stall_aoa_table.Values);
 
-		AircraftData f105 = new hl74b9ns();
+		AircraftData f105 = new F105D();
 		Assert.Equal(0.979 * 108981.4, f105.afterburning_thrust_mach_table.Get(0.1), 6);
 	}
 
@@ -83,7 +83,7 @@ public class AircraftTests
 	[Fact]
 	public void StationsPairNamesCountsAndPositionsByIndex()
 	{
-		AircraftData f15e = new okppls5x();
+		AircraftData f15e = new F15E();
 		AircraftData.StoreStation[] weapons = f15e.store_stations.Where(station => station.kind == AircraftData.StationKind.Weapon).ToArray();
 		Assert.Equal(new[] { "AIM-9M", "AIM-9M", "AIM-9M", "AIM-9M", "AIM-7M", "AIM-7M", "AIM-7M", "AIM-7M" }, weapons.Select(station => station.name));
 		Assert.Equal(-1.718, weapons[4].position.x);
@@ -95,18 +95,18 @@ public class AircraftTests
 	[Fact]
 	public void VariantsRederiveTheirStations()
 	{
-		AircraftData atg66 = new w4gbdl3i();
+		AircraftData atg66 = new F105D_66_atg();
 		Assert.Equal(new[] { "AGM-12B", "AGM-12B", "AGM-45A", "AGM-45A" }, StationNames(atg66, AircraftData.StationKind.Weapon));
 		Assert.Equal(-0.87, atg66.store_stations[3].position.z);
 		Assert.Equal(new[] { "20MM_M61A1" }, StationNames(atg66, AircraftData.StationKind.Gun));
-		Assert.Equal(Enumerable.Repeat("AIM-9B", 4), StationNames(new prl6zpf7(), AircraftData.StationKind.Weapon));
+		Assert.Equal(Enumerable.Repeat("AIM-9B", 4), StationNames(new F105D_66(), AircraftData.StationKind.Weapon));
 
-		AircraftData atg = new xj4y7ain();
+		AircraftData atg = new F105D_atg();
 		Assert.Equal(Enumerable.Repeat("AIM-9B", 4), StationNames(atg, AircraftData.StationKind.Weapon));
 		Assert.Equal(Enumerable.Repeat("Rocket_275", 4), StationNames(atg, AircraftData.StationKind.RocketPod));
 		Assert.Equal("R-14A", atg.radar_name);
 
-		AircraftData f15atg = new vyizn49h();
+		AircraftData f15atg = new F15E_atg();
 		Assert.Equal(Enumerable.Repeat("AGM-65D", 6).Concat(Enumerable.Repeat("AIM-7M", 4)), StationNames(f15atg, AircraftData.StationKind.Weapon));
 
 		AircraftData a7e74 = new A7E74();
@@ -122,7 +122,7 @@ public class AircraftTests
 	[Fact]
 	public void RocketPodResetLeavesTheOtherStores()
 	{
-		AircraftData a4c = new r57mm8t0();
+		AircraftData a4c = new A4C();
 		a4c.ClearRocketPods();
 		a4c.FinalizeData();
 		Assert.Empty(StationNames(a4c, AircraftData.StationKind.RocketPod));
@@ -141,8 +141,8 @@ public class AircraftTests
 		Assert.Equal(plain.store_stations.Count, second.store_stations.Count);
 
 		Assert.Equal(7, new A7D78(7).variant_index);
-		Assert.Equal(5, new okppls5x(5).variant_index);
-		vyizn49h f15atg = new vyizn49h(3);
+		Assert.Equal(5, new F15E(5).variant_index);
+		F15E_atg f15atg = new F15E_atg(3);
 		Assert.Equal((3, "AGM-65D"), (f15atg.variant_index, f15atg.store_stations[0].name));
 	}
 

@@ -2,12 +2,12 @@ using ValleRa;
 using ValleRa.Math;
 
 /// <summary>
-/// The hl74b9ns constructor has already run, so its gun, radar and missile arrays remain unless
+/// The F105D constructor has already run, so its gun, radar and missile arrays remain unless
 /// changed here.
 /// </summary>
-public class xj4y7ain : hl74b9ns 
+public class F105D_atg : F105D 
 {
-    public xj4y7ain() 
+    public F105D_atg() 
     {
         class_name = "F-105D_atg";
         critical_aoa_above_cells_no_process_monitoring = false;

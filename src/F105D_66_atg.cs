@@ -1,11 +1,11 @@
 using ValleRa;
 
 /// <summary>
-/// The prl6zpf7 constructor runs in full first, including FinalizeData. Only the fields assigned here
+/// The F105D_66 constructor runs in full first, including FinalizeData. Only the fields assigned here
 /// replace its values; everything else is inherited.
 /// </summary>
-public class w4gbdl3i : prl6zpf7 {
-    public w4gbdl3i() {
+public class F105D_66_atg : F105D_66 {
+    public F105D_66_atg() {
         class_name = "F-105D_66_atg";
         critical_aoa_above_cells_no_process_monitoring = false;
 

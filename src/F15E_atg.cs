@@ -1,11 +1,11 @@
 using ValleRa.Math;
 
 /// <summary>
-/// The okppls5x default constructor runs first. The loadout here replaces its AIM-9M/AIM-7M arrays.
+/// The F15E default constructor runs first. The loadout here replaces its AIM-9M/AIM-7M arrays.
 /// </summary>
-public class vyizn49h : okppls5x 
+public class F15E_atg : F15E 
 {
-    public vyizn49h() 
+    public F15E_atg() 
     {
         class_name = "F-15E_atg";
         default_weapon_names = new[] { "AGM-65D", "AIM-7M" };
@@ -41,10 +41,10 @@ public class vyizn49h : okppls5x
     }
 
     /// <summary>
-    /// This goes through this() and then the okppls5x default constructor, not okppls5x(int). That
+    /// This goes through this() and then the F15E default constructor, not F15E(int). That
     /// is why the variant is set again here.
     /// </summary>
-    public vyizn49h(int variant) : this() {
+    public F15E_atg(int variant) : this() {
         variant_index = variant;
     }
 }

@@ -2,12 +2,12 @@ using ValleRa;
 using ValleRa.Math;
 
 /// <summary>
-/// This is a separate copy of the hl74b9ns data, not a subclass. An edit to one class is not picked
+/// This is a separate copy of the F105D data, not a subclass. An edit to one class is not picked
 /// up by the other. It differs in years, encyclopedia_fm_mach_max, the masses and inertias, cx_min_zero_aoa, elevator_power,
 /// flapsLift and the fields set after gun_burst_count.
 /// </summary>
-public class prl6zpf7 : ValleRa.AircraftData {
-    public prl6zpf7() {
+public class F105D_66 : ValleRa.AircraftData {
+    public F105D_66() {
         class_name = "F-105D_66";
         short_fullname = "F-105D Thunderchief";
         origin_country = Nation.ServiceBranch.USAF;
@@ -17,7 +17,7 @@ public class prl6zpf7 : ValleRa.AircraftData {
         performance_class = 3;
         encyclopedia_class_name = "F-105";
 
-        // ModifiedFrom holds the class_name value of hl74b9ns.
+        // ModifiedFrom holds the class_name value of F105D.
         q41brd93 = true;
         yl51ks39 = true;
         ModifiedFrom = "F-105D";
@@ -90,7 +90,7 @@ public class prl6zpf7 : ValleRa.AircraftData {
 
         double flapsStart = 0;
         double flapsStep = 0.1;
-        // The entries differ from hl74b9ns by about 0.001 from index 6 on. The first six stay at
+        // The entries differ from F105D by about 0.001 from index 6 on. The first six stay at
         // 1.
         double[] flapsLift = new double[] {
             1, 1, 1, 1, 1, 1, 0.998, 0.977, 0.951, 0.951, 0.879, 0.879, 0.879, 0.879, 0.879, 0.879, 0.879, 0.879, 0.879, 0.879, 0.879, 0.879, 0.879
@@ -121,7 +121,7 @@ public class prl6zpf7 : ValleRa.AircraftData {
         gun_ammo = 1028;
         radar_name = "R-14A";
         radar_range = 23150;
-        // hl74b9ns sets gun_burst_count to 1 and none of the three fields that follow. Here all three are
+        // F105D sets gun_burst_count to 1 and none of the three fields that follow. Here all three are
         // added alongside the value 2.
         gun_burst_count = 2;
         gun_burst_length = 30;

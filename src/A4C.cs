@@ -5,9 +5,9 @@ using ValleRa;
 /// Fills in every field of the shared base for one variant, then hands off to the base's final
 /// setup; all assignments must come before the calls at the end of the constructor.
 /// </summary>
-public class r57mm8t0 : AircraftData
+public class A4C : AircraftData
 {
-    public r57mm8t0() : base()
+    public A4C() : base()
     {
         class_name = "A-4C";
         short_fullname = "A4D-2N (A-4C) Skyhawk";

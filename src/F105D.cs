@@ -5,8 +5,8 @@ using ValleRa.Math;
 /// Everything is set inside the constructor. The local tables below are used only by the calls at
 /// the end, so they must be filled before those calls run.
 /// </summary>
-public class hl74b9ns : ValleRa.AircraftData {
-    public hl74b9ns() {
+public class F105D : ValleRa.AircraftData {
+    public F105D() {
         class_name = "F-105D";
         short_fullname = "F-105D Thunderchief";
         origin_country = Nation.ServiceBranch.USAF;

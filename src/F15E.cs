@@ -5,8 +5,8 @@ using ValleRa.Math;
 /// The Mach tables here have 27 or 28 entries against 23 or 24 for the F-105 classes. The altitude
 /// table has 33 entries.
 /// </summary>
-public class okppls5x : ValleRa.AircraftData {
-    public okppls5x() {
+public class F15E : ValleRa.AircraftData {
+    public F15E() {
         class_name = "F-15E";
         short_fullname = "F-15E Strike Eagle";
         origin_country = Nation.ServiceBranch.USAF;
@@ -164,7 +164,7 @@ public class okppls5x : ValleRa.AircraftData {
     /// this() runs the full default constructor first, so the variant number is set only after
     /// FinalizeData has run.
     /// </summary>
-    public okppls5x(int variant) : this() {
+    public F15E(int variant) : this() {
         variant_index = variant;
     }
 }

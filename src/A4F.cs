@@ -4,9 +4,9 @@ using ValleRa;
 /// <summary>
 /// A-4F variant with a higher max_thrust, tables with 28 entries, and encyclopedia_fm_mach_max set.
 /// </summary>
-public class aw9ha9kq : AircraftData
+public class A4F : AircraftData
 {
-    public aw9ha9kq() : base()
+    public A4F() : base()
     {
         class_name = "A-4F";
         short_fullname = "A-4F Skyhawk";
@@ -109,7 +109,7 @@ public class aw9ha9kq : AircraftData
         has_drag_chute = false;
 
         gun_burst_count = 2;
-        // Higher than the 30 used by og23dy5v.
+        // Higher than the 30 used by A4E_65.
         gun_burst_length = 40;
         gun_dispersion = 3;
         pilot_eye_offset = new Vector3D(-0.15, -4.414, -0.365);
