@@ -221,7 +221,7 @@ public static class Program
 	private static void PrintState()
 	{
 		Console.WriteLine("  banner: not allowed={0}, loading={1} | game: banner hidden={2}, paused={3}",
-			SspBanner.IsDownloadNotAllowed, Keys(BannerKeys, SspBanner.IsBannerLoading), k8bta003.BannerHidden, ohtw5a85.IsPaused);
+			SspBanner.IsDownloadNotAllowed, Keys(BannerKeys, SspBanner.IsBannerLoading), BannerListener.BannerHidden, GamePause.IsPaused);
 		Console.WriteLine("  fullscreen: closed={0}, loading={1}, displaying={2}, converted={3}",
 			SspFullscreen.IsDisplayClosed(), Keys(FullscreenKeys, SspFullscreen.IsLoading), Keys(FullscreenKeys, SspFullscreen.IsDisplaying),
 			SspFullscreen.IsConverted());

@@ -42,8 +42,8 @@ public class AdsTests : IDisposable
 		Screen.height = 800;
 		Screen.dpi = 160;
 		Application.internetReachability = NetworkReachability.Reachable;
-		k8bta003.BannerHidden = false;
-		ohtw5a85.IsPaused = false;
+		BannerListener.BannerHidden = false;
+		GamePause.IsPaused = false;
 	}
 
 	public void Dispose()
@@ -110,12 +110,12 @@ public class AdsTests : IDisposable
 	[Fact]
 	public void DefaultLockIsSharedAndReentrant()
 	{
-		k6dgk1pl held = default(k6dgk1pl);
-		held.u97cnn98();
-		held.u97cnn98();
+		PropertyLock held = default(PropertyLock);
+		held.Enter();
+		held.Enter();
 		bool takenElsewhere = TryTake();
-		held.thp5l6j3();
-		held.thp5l6j3();
+		held.Exit();
+		held.Exit();
 		Assert.False(takenElsewhere);
 		Assert.True(TryTake());
 	}
@@ -123,11 +123,11 @@ public class AdsTests : IDisposable
 	// Takes and releases another default lock on another thread, within a short wait
 	private static bool TryTake()
 	{
-		k6dgk1pl other = default(k6dgk1pl);
-		return System.Threading.Tasks.Task.Run(() => { other.u97cnn98(); other.thp5l6j3(); }).Wait(500);
+		PropertyLock other = default(PropertyLock);
+		return System.Threading.Tasks.Task.Run(() => { other.Enter(); other.Exit(); }).Wait(500);
 	}
 
-	// Job 1: the cycle starts on Amazon; while Amazon has not started, AdMob shows the banner
+	// The cycle starts on Amazon; while Amazon has not started, AdMob shows the banner
 	[Fact]
 	public void BannerShowsThroughAdMobWhileAmazonHasNotStarted()
 	{
@@ -154,7 +154,7 @@ public class AdsTests : IDisposable
 		Assert.Equal(AdSlot.Status.Loaded, EasyAmazonAdsManager.Banner.status);
 	}
 
-	// Job 2: a failure moves the cycle on; Amazon drops out after its first failure
+	// A failure moves the cycle on; Amazon drops out after its first failure
 	[Fact]
 	public void BannerFailureMovesToTheNextProviderAndAmazonDropsOut()
 	{
@@ -167,7 +167,7 @@ public class AdsTests : IDisposable
 		Assert.Equal(AdSlot.Status.None, EasyAmazonAdsManager.Banner.status);
 	}
 
-	// AdMob is allowed InitialInterval (2) failures; the third retires it
+	// AdMob is allowed FailuresAllowed (2) failures; the third retires it
 	[Fact]
 	public void AdMobDropsOutOnceItsFailuresPassTheAllowance()
 	{
@@ -208,7 +208,7 @@ public class AdsTests : IDisposable
 		Assert.True(SspBanner.CheckIfTimeToReset());
 	}
 
-	// Job 3: a hide while loading waits for the provider's answer
+	// A hide while loading waits for the provider's answer
 	[Fact]
 	public void HideWhileLoadingWaitsForTheAnswer()
 	{
@@ -249,7 +249,7 @@ public class AdsTests : IDisposable
 		Assert.False(SspAmazonHandler.BannerInitiated);
 	}
 
-	// Job 4: ads stopped hide the banner and tell the game; allowed again, the game is told
+	// Ads stopped hide the banner and tell the game; allowed again, the game is told
 	[Fact]
 	public void AdsStoppedAndAllowedAgainTellTheGame()
 	{
@@ -258,16 +258,16 @@ public class AdsTests : IDisposable
 
 		fyb60f0o.eab6m6a7 = true;
 		SspBanner.UpdatePlatformActiveStatus();
-		Assert.True(k8bta003.BannerHidden);
+		Assert.True(BannerListener.BannerHidden);
 		Assert.Equal(AdSlot.Status.None, AdMobAndroid.Banner.status);
 
 		fyb60f0o.eab6m6a7 = false;
 		SspBanner.UpdatePlatformActiveStatus();
-		Assert.False(k8bta003.BannerHidden);
+		Assert.False(BannerListener.BannerHidden);
 		Assert.False(SspBanner.IsDownloadNotAllowed);
 	}
 
-	// Job 5: the height reserved for the banner
+	// The height reserved for the banner
 	[Fact]
 	public void BannerHeightFollowsScreenConnectivityAndBannerSizes()
 	{
@@ -285,19 +285,19 @@ public class AdsTests : IDisposable
 		Assert.Equal(88f, SspBanner.GetBannerHeight());
 	}
 
-	// Job 6: Amazon's banner expanded pauses the game, collapsed resumes it
+	// Amazon's banner expanded pauses the game, collapsed resumes it
 	[Fact]
 	public void AmazonBannerExpandedPausesTheGame()
 	{
 		EnableBanner(true);
 		Assert.True(EasyAmazonAdsManager.BannerLoaded());
 		Assert.True(EasyAmazonAdsManager.BannerExpand(true));
-		Assert.True(ohtw5a85.IsPaused);
+		Assert.True(GamePause.IsPaused);
 		Assert.True(EasyAmazonAdsManager.BannerExpand(false));
-		Assert.False(ohtw5a85.IsPaused);
+		Assert.False(GamePause.IsPaused);
 	}
 
-	// Job 7: a full-screen ad loaded, ready, shown and closed
+	// A full-screen ad loaded, ready, shown and closed
 	[Fact]
 	public void FullscreenLoadsShowsAndCloses()
 	{
@@ -350,7 +350,7 @@ public class AdsTests : IDisposable
 		Assert.True(SspFullscreen.IsDisplaying("alvf"));
 	}
 
-	// Job 8: a failure, or LOAD_RETRY checks without a loaded ad, move to the next provider
+	// A failure, or LOAD_RETRY checks without a loaded ad, move to the next provider
 	[Fact]
 	public void FullscreenFailureAndRetryChecksMoveToTheNextProvider()
 	{
@@ -384,7 +384,7 @@ public class AdsTests : IDisposable
 		ShowAndClose("alvf");
 	}
 
-	// Job 9: Disable while an ad is shown waits for its close; the reset timeout
+	// Disable while an ad is shown waits for its close; the reset timeout
 	[Fact]
 	public void DisableWhileShownWaitsForTheClose()
 	{
@@ -432,7 +432,7 @@ public class AdsTests : IDisposable
 		Assert.Null(FullscreenLoading());
 	}
 
-	// Job 10: AppLovin's events arrive as a Unity message on EventCallback_AppLovin's object
+	// AppLovin's events arrive as a Unity message on EventCallback_AppLovin's object
 	[Fact]
 	public void AppLovinEventsReachTheControllerThroughTheSceneObject()
 	{

@@ -11,7 +11,7 @@ public class AircraftTests
 		return aircraft.store_stations.Where(station => station.kind == kind).Select(station => station.name).ToArray();
 	}
 
-	// Job 1: every plug-in type builds as the game builds it, and shows its values as AircraftData
+	// Every plug-in type builds as the game builds it, and shows its values as AircraftData
 	[Fact]
 	public void EveryTypeBuildsAndShowsItsValues()
 	{
@@ -37,7 +37,7 @@ public class AircraftTests
 		Assert.Equal(4.11, a1h.propeller.diameter);
 	}
 
-	// Job 2: the flight-model tables read at a key
+	// The flight-model tables read at a key
 	[Fact]
 	public void TablesReadAtTheirKeys()
 	{
@@ -57,7 +57,7 @@ public class AircraftTests
 		Assert.Equal(0.979 * 108981.4, f105.afterburning_thrust_mach_table.Get(0.1), 6);
 	}
 
-	// Job 3: the store stations derived from the loadout fields
+	// The store stations derived from the loadout fields
 	[Fact]
 	public void FinalizeDataDerivesTheStoreStations()
 	{
@@ -91,7 +91,7 @@ public class AircraftTests
 		Assert.Equal(1.87, f15e.store_stations.Last().position.x);
 	}
 
-	// Job 4: variants that change their base's fields re-derive their stations
+	// Variants that change their base's fields re-derive their stations
 	[Fact]
 	public void VariantsRederiveTheirStations()
 	{
@@ -130,7 +130,7 @@ public class AircraftTests
 		Assert.Equal(2, StationNames(a4c, AircraftData.StationKind.Gun).Length);
 	}
 
-	// Job 5: numbered variants set their index after the full build
+	// Numbered variants set their index after the full build
 	[Fact]
 	public void NumberedVariantsKeepTheFullBuild()
 	{

@@ -29,7 +29,7 @@ namespace ValleRa
 			// Static flag read by SspIntMobHandler to decide whether to attach its interstitial
 			// events.
 			HandlersAttached = true;
-			InitialInterval = 2;
+			FailuresAllowed = 2;
 
 			// Widths under 1024 px use the fixed 320x50 phone banner instead of the smart banner.
 			if (Screen.width < 1024)
@@ -50,7 +50,7 @@ namespace ValleRa
 
 		public override void InitiateBanner()
 		{
-			if (!IsBusy && !IsConverted())
+			if (!IsBusy && !IsRetired())
 			{
 				AdMobAndroid.createBanner(AD_MOB_AD_UNIT_ID, _placmentPos, AD_PLACEMENT_POS);
 				

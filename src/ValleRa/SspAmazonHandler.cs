@@ -62,9 +62,9 @@ namespace ValleRa
 
 		public override void InitiateBanner()
 		{
-			// Any reported failure (_ad_open) blocks this provider for good, unlike AdMob's
-			// allowance of InitialInterval failures.
-			if (!IsBusy && BannerInitiated && !_ad_open)
+			// Any reported failure (_ad_failed) blocks this provider for good, unlike AdMob's
+			// allowance of FailuresAllowed failures.
+			if (!IsBusy && BannerInitiated && !_ad_failed)
 			{
 				if (EasyAmazonAdsManager.bannerTimeout <= 0)	// Something re-initialized Amazon
 					EasyAmazonAdsManager.bannerTimeout = 30;	// Fix it. Amazon must have problems with re-initialization.
@@ -88,9 +88,9 @@ namespace ValleRa
 			}
 		}
 
-		public override bool IsModifyActiveState()
+		public override bool CanShowBanner()
 		{
-			return BannerInitiated && base.IsModifyActiveState();
+			return BannerInitiated && base.CanShowBanner();
 		}
 
 		public override float GetBannerSize()
@@ -158,12 +158,12 @@ namespace ValleRa
 
 		private void Event_OnBannerExpand()
 		{
-			ohtw5a85.v0773mf4();
+			GamePause.Pause();
 		}
 		
 		private void Event_OnBannerCollapse()
 		{
-			ohtw5a85.oti56962();
+			GamePause.Resume();
 		}
 		
 		#endregion callbackrs

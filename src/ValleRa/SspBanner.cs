@@ -33,7 +33,7 @@ namespace ValleRa
 
 		// We are not a true mono-behaviour as that would force the use of Instance handling.
 		// Rather, EnableAd is called externally to start the object processing.
-		private static readonly k6dgk1pl _lock;	// Lock on properties
+		private static readonly PropertyLock _lock;	// Lock on properties
 
 		///////////////////
 		// Properties
@@ -76,9 +76,9 @@ namespace ValleRa
 		/////////////////////////
 		public	static void PreInitiate()
 		{
-			_lock.u97cnn98();
+			_lock.Enter();
 			IsDownloadNotAllowed = true;
-			_lock.thp5l6j3();
+			_lock.Exit();
 		}
 		
 		/// <summary>
@@ -99,7 +99,7 @@ namespace ValleRa
 		//////////////////////////////
 		public static void EnableAd()
 		{
-			_lock.u97cnn98();
+			_lock.Enter();
 
 			// Enable time-out handling
 			_loading = false;
@@ -127,7 +127,7 @@ namespace ValleRa
 			// Mirror the global flag so a later UpdatePlatformActiveStatus sees a consistent
 			// hidden state.
 			IsDownloadNotAllowed = fyb60f0o.eab6m6a7;
-			_lock.thp5l6j3();
+			_lock.Exit();
 		}
 
 
@@ -139,7 +139,7 @@ namespace ValleRa
 		//////////////////////////////
 		public static void DisableAd()
 		{
-			_lock.u97cnn98();
+			_lock.Enter();
 			if (_initiated)
 			{
 				try
@@ -156,7 +156,7 @@ namespace ValleRa
 			_loading = false;
 			_hidePending = false;
 			IsDownloadNotAllowed = true;
-			_lock.thp5l6j3();
+			_lock.Exit();
 		}
 
 
@@ -186,7 +186,7 @@ namespace ValleRa
 		//////////////////////////////
 		public static void OnActiveUpdate()
 		{
-			_lock.u97cnn98();
+			_lock.Enter();
 			try
 			{
 				// Refresh the banner on a timer while the network is available
@@ -194,13 +194,13 @@ namespace ValleRa
 				{
 					DateTime current_time = DateTime.UtcNow;
 					TimeSpan time_delta = current_time.Subtract(_statusTime);
-					// _statusTime is reset before NetworkChanged so a throw inside still waits a
+					// _statusTime is reset before RefreshBanner so a throw inside still waits a
 					// full interval before retrying.
 					if (_forceRefresh || time_delta.TotalSeconds > NETWORK_SLOW_VAR_TIMEOUT)
 					{
 						_forceRefresh = false;
 						_statusTime = current_time;
-						NetworkChanged();
+						RefreshBanner();
 					}
 				}
 			}
@@ -209,7 +209,7 @@ namespace ValleRa
 			}
 
 			IsDownloadNotAllowed = fyb60f0o.eab6m6a7;
-			_lock.thp5l6j3();
+			_lock.Exit();
 		}
 
 
@@ -218,7 +218,7 @@ namespace ValleRa
 		//////////////////////////////
 		public static void NetworkOnline()
 		{
-			_lock.u97cnn98();
+			_lock.Enter();
 			// Hiding mid-load would race the provider's callback, so the hide is deferred to
 			// DisplayBanner or NetworkFailed.
 			if (_loading)
@@ -231,7 +231,7 @@ namespace ValleRa
 				// Immediate hide
 				HideSsp();
 			}
-			_lock.thp5l6j3();
+			_lock.Exit();
 		}
 
 
@@ -240,32 +240,32 @@ namespace ValleRa
 		//////////////////////////////
 		public static void UpdatePlatformActiveStatus()
 		{
-			_lock.u97cnn98();
+			_lock.Enter();
 
 			// Hide / Show SSP if ads are stopped / allowed
 			try
 			{
-				// Ads stopped: hide only if currently visible, so k8bta003.rl1u86vj(true) fires
+				// Ads stopped: hide only if currently visible, so BannerListener.SetBannerHidden(true) fires
 				// once per transition.
 				if (fyb60f0o.eab6m6a7)
 				{
 					if (!IsDownloadNotAllowed)
 					{
 						HideSsp();
-						k8bta003.rl1u86vj(true);
+						BannerListener.SetBannerHidden(true);
 					}
 				}
 				else if (IsDownloadNotAllowed)
 				{
 					IsDownloadNotAllowed = false;
-					k8bta003.rl1u86vj(false);
+					BannerListener.SetBannerHidden(false);
 				}
 			}
 			catch
 			{
 			}
 
-			_lock.thp5l6j3();
+			_lock.Exit();
 		}
 
 
@@ -274,7 +274,7 @@ namespace ValleRa
 		{
 			bool padding_needed = NetworkIsAvailable();
 			// Width alone decides landscape here, at the same 728 px cutoff used by
-			// SspHandler.IsModifyActiveState.
+			// SspHandler.CanShowBanner.
 			bool is_landscape = Screen.width >= MIN_LAND_PX_W;
 
 			if (!padding_needed || !is_landscape)
@@ -307,12 +307,12 @@ namespace ValleRa
 		// Provider failed to load a banner - move to next ssp (activate next provider)
 		public static void NetworkFailed(string key)
 		{
-			_lock.u97cnn98();
+			_lock.Enter();
 			// Callbacks from a provider that is no longer current are ignored, so a late failure
 			// cannot advance the cycle.
 			if (_currentHandler != null && _currentHandler.HasKey(key))
 			{
-				_currentHandler.ssp_event_callback();
+				_currentHandler.OnLoadFailed();
 				// Read before HideSsp, which clears _hidePending; a failure during a pending hide
 				// ends the hide instead of trying the next provider.
 				bool move_next = !_hidePending;
@@ -326,7 +326,7 @@ namespace ValleRa
 				{
 					_currentHandler.Hide();
 					int oldIndex = _handlerIndex;
-					ssp_cycle_go_restart();
+					ssp_cycle_go_next();
 
 					// With only one provider the index cannot change, and that provider is not
 					// reloaded here.
@@ -334,14 +334,14 @@ namespace ValleRa
 						InitializeSsp();
 				}
 			}
-			_lock.thp5l6j3();
+			_lock.Exit();
 		}
 
 
 		// Provider reported back on a banner
 		public static void DisplayBanner(string key)
 		{
-			_lock.u97cnn98();
+			_lock.Enter();
 			if (_currentHandler != null && _currentHandler.HasKey(key))
 			{
 				_loading = false;
@@ -355,7 +355,7 @@ namespace ValleRa
 				// other provider but leaves _hidePending set.
 				HideHandlers(false);
 			}
-			_lock.thp5l6j3();
+			_lock.Exit();
 		}
 
 
@@ -364,10 +364,10 @@ namespace ValleRa
 		{
 			bool is_loading = false;
 
-			_lock.u97cnn98();
+			_lock.Enter();
 			if (_currentHandler != null && _currentHandler.HasKey(key))
 				is_loading = _loading;
-			_lock.thp5l6j3();
+			_lock.Exit();
 
 			return is_loading;
 		}
@@ -380,7 +380,7 @@ namespace ValleRa
 		/////////////////////////
 
 		// Refresh the banner
-		private static void NetworkChanged()
+		private static void RefreshBanner()
 		{
 			if (_initiated)
 			{
@@ -397,16 +397,16 @@ namespace ValleRa
 				}
 
 				if (was_hidden)
-					k8bta003.rl1u86vj(false);
+					BannerListener.SetBannerHidden(false);
 			}
 		}
 
 		// Determine state of SSP
 		private static bool IsActiveForProcessing()
 		{
-			_lock.u97cnn98();
+			_lock.Enter();
 			bool is_active = !_loading;
-			_lock.thp5l6j3();
+			_lock.Exit();
 
 			return is_active;
 		}
@@ -450,12 +450,12 @@ namespace ValleRa
 
 
 		// Select the SSP provider at the current index, starting over at the beginning when out of range
-		private static void ssp_cycle_go_back()
+		private static void ssp_cycle_go_current()
 		{
 			_currentHandler = null;
 			if (_handlers != null && _handlers.Count > 0)
 			{
-				// Also the wrap-around for ssp_cycle_go_restart, which only increments the index.
+				// Also the wrap-around for ssp_cycle_go_next, which only increments the index.
 				if (_handlerIndex < 0 || _handlerIndex >= _handlers.Count)    // Start over
 					_handlerIndex = 0;
 
@@ -475,13 +475,13 @@ namespace ValleRa
 					ssp_set_last_next_index();
 				}
 
-				ssp_cycle_go_back();
+				ssp_cycle_go_current();
 			}
 		}
 
 
 		// Move cycle to next provider due to failure
-		private static void ssp_cycle_go_restart()
+		private static void ssp_cycle_go_next()
 		{
 			// Stop what's currently running
 			if (_currentHandler != null)
@@ -491,7 +491,7 @@ namespace ValleRa
 			if (_handlers != null && _handlers.Count > 1)
 			{
 				_handlerIndex++;
-				ssp_cycle_go_back();
+				ssp_cycle_go_current();
 			}
 
 			_moveNext = false;
@@ -536,16 +536,16 @@ namespace ValleRa
 			if (!_loading)
 			{
 				if (_moveNext)
-					ssp_cycle_go_restart();
+					ssp_cycle_go_next();
 
 				if (_currentHandler != null && !_currentHandler.IsBusy)
 				{
 					// A handler that is not ready gets one skip to the next provider, then the new
 					// current is checked again before loading.
-					if (!_currentHandler.IsModifyActiveState())
-						ssp_cycle_go_restart();
+					if (!_currentHandler.CanShowBanner())
+						ssp_cycle_go_next();
 
-					if (_currentHandler.IsModifyActiveState())
+					if (_currentHandler.CanShowBanner())
 					{
 						_loadAttempts = 0;
 						// Only providers that report back set _loading; others are treated as done

@@ -25,7 +25,7 @@ namespace ValleRa
 		///////////////////
 		// Objects
 		///////////////////
-		private static readonly k6dgk1pl _lock;	// Lock on properties
+		private static readonly PropertyLock _lock;	// Lock on properties
 
 		///////////////////
 		// Properties
@@ -59,7 +59,7 @@ namespace ValleRa
 		#region Public interfaces
 		public static void Enable()
 		{
-			_lock.u97cnn98();
+			_lock.Enter();
 			// Clears the earlier handlers and any reset pending from a Disable while shown.
 			Reset();
 			_isClosed = true;
@@ -80,12 +80,12 @@ namespace ValleRa
 			{
 				_initiated = false;
 			}
-			_lock.thp5l6j3();
+			_lock.Exit();
 		}
 
 		public static void Disable()
 		{
-			_lock.u97cnn98();
+			_lock.Enter();
 			// Clearing handlers while one is showing would drop its close callback, so the reset
 			// waits for the close.
 			if (!_isClosed)
@@ -97,7 +97,7 @@ namespace ValleRa
 			{
 				Reset();
 			}
-			_lock.thp5l6j3();
+			_lock.Exit();
 		}
 
 		public static bool CheckIfTimeToReset()
@@ -132,7 +132,7 @@ namespace ValleRa
 
 		public static void UpdateDisplay(bool next_activation)
 		{
-			_lock.u97cnn98();
+			_lock.Enter();
 			try
 			{
 				if (_initiated && _isClosed)
@@ -163,17 +163,17 @@ namespace ValleRa
 			catch
 			{
 			}
-			_lock.thp5l6j3();
+			_lock.Exit();
 		}
 
 		public static bool IsDisplayClosed()
 		{
 			bool is_closed = true;
 
-			_lock.u97cnn98();
+			_lock.Enter();
 			if (_initiated)
 				is_closed = _isClosed;
-			_lock.thp5l6j3();
+			_lock.Exit();
 
 			return is_closed;
 		}
@@ -182,7 +182,7 @@ namespace ValleRa
 		{
 			bool is_ready = false;
 
-			_lock.u97cnn98();
+			_lock.Enter();
 			try
 			{
 				if (_initiated && _displayCount < _maxDisplays)
@@ -191,14 +191,14 @@ namespace ValleRa
 			catch
 			{
 			}
-			_lock.thp5l6j3();
+			_lock.Exit();
 
 			return is_ready;
 		}
 
 		public static void StartLoading()
 		{
-			_lock.u97cnn98();
+			_lock.Enter();
 			try
 			{
 				if (!_loadStarted && !fyb60f0o.eab6m6a7 && _initiated && _isClosed)
@@ -217,7 +217,7 @@ namespace ValleRa
 			catch
 			{
 			}
-			_lock.thp5l6j3();
+			_lock.Exit();
 		}
 
 		public static bool IsConverted()
@@ -227,17 +227,17 @@ namespace ValleRa
 
 		public static void OnFullscreenLoaded(string key)
 		{
-			_lock.u97cnn98();
+			_lock.Enter();
 			if (_currentHandler != null && _currentHandler.HasKey(key))
 				_currentHandler.OnLoaded();
 			else if (_displayedHandler != null && _displayedHandler.HasKey(key))
 				_displayedHandler.OnLoaded();
-			_lock.thp5l6j3();
+			_lock.Exit();
 		}
 
 		public static void OnFullscreenLoadFailed(string key)
 		{
-			_lock.u97cnn98();
+			_lock.Enter();
 			if (_currentHandler != null && _currentHandler.HasKey(key))
 			{
 				// Only the current handler's failure advances the cycle; a failure from the
@@ -249,12 +249,12 @@ namespace ValleRa
 			{
 				_displayedHandler.OnLoadFailed();
 			}
-			_lock.thp5l6j3();
+			_lock.Exit();
 		}
 
 		public static void OnFullscreenDisplayed(bool closed, string key)
 		{
-			_lock.u97cnn98();
+			_lock.Enter();
 			// Open notifications are ignored; _isClosed is already false from Display for blocking
 			// handlers.
 			if (_displayedHandler != null && _displayedHandler.HasKey(key) && closed)
@@ -264,17 +264,17 @@ namespace ValleRa
 				if (_resetPending)
 					Reset();
 			}
-			_lock.thp5l6j3();
+			_lock.Exit();
 		}
 
 		public static bool IsLoading(string key)
 		{
 			bool is_loading = false;
 
-			_lock.u97cnn98();
+			_lock.Enter();
 			if (_currentHandler != null && _currentHandler.HasKey(key))
 				is_loading = _currentHandler.IsBusy && !_currentHandler.IsFullScreenLoaded();
-			_lock.thp5l6j3();
+			_lock.Exit();
 
 			return is_loading;
 		}
@@ -283,10 +283,10 @@ namespace ValleRa
 		{
 			bool is_displaying = false;
 
-			_lock.u97cnn98();
+			_lock.Enter();
 			if (_displayedHandler != null && _displayedHandler.HasKey(key))
 				is_displaying = !_isClosed;
-			_lock.thp5l6j3();
+			_lock.Exit();
 
 			return is_displaying;
 		}
@@ -312,9 +312,9 @@ namespace ValleRa
 
 		private static bool IsClosed()
 		{
-			_lock.u97cnn98();
+			_lock.Enter();
 			bool is_closed = _isClosed;
-			_lock.thp5l6j3();
+			_lock.Exit();
 
 			return is_closed;
 		}
@@ -338,9 +338,9 @@ namespace ValleRa
 		private static void InitHandlerList()
 		{
 			_handlers = new List<SspInterstitialHandler>();
-			_handlers.Add(new gdqko0y8());
-			_handlers.Add(new o8aeht7h());
-			_handlers.Add(new m525jz8o());
+			_handlers.Add(new SspAppLovinHandler());
+			_handlers.Add(new SspIntAmazonHandler());
+			_handlers.Add(new SspVideoMobHandler());
 			_handlers.Add(new SspIntMobHandler());
 		}
 

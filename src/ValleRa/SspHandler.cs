@@ -4,21 +4,18 @@ using UnityEngine;
 namespace ValleRa
 {
 	/// <summary>
-	/// Base banner provider; subclasses set _key, _initiated and InitialInterval and override the
+	/// Base banner provider; subclasses set _key, _initiated and FailuresAllowed and override the
 	/// display calls.
 	/// </summary>
 	public class SspHandler
 	{
 		protected string _key;				// Used for internal purposes
 		protected bool _initiated;			// When true, use the functions
-		/// <summary>
-		/// Despite the name, set by ssp_event_callback when the provider reports a load failure.
-		/// </summary>
-		protected bool _ad_open;			// Indicates the provider has reported a failure
+		protected bool _ad_failed;			// Indicates the provider has reported a failure
 
 		public bool IsBusy			= false;	// Indicates the banner is created and showing
-		public int RequestInterval  = 0;		// Number of failures reported
-		public int InitialInterval	= 0;		// Number of failures allowed before the provider is skipped
+		public int FailureCount  = 0;		// Number of failures reported
+		public int FailuresAllowed	= 0;		// Number of failures allowed before the provider is skipped
 
 		#region Default functions
 		
@@ -27,7 +24,7 @@ namespace ValleRa
 			// Every member MUST have it's own constructor
 			_initiated = false;
 			IsBusy = false;
-			_ad_open = false;
+			_ad_failed = false;
 		}
 		public virtual void Clear()
 		{
@@ -38,11 +35,11 @@ namespace ValleRa
 		public virtual void Hide()
 		{
 		}
-		public virtual bool IsModifyActiveState()
+		public virtual bool CanShowBanner()
 		{
 			// Banners are allowed only at 728 px width or more, and never after the provider
 			// exceeded its allowed failures.
-			return _initiated && !IsConverted() && !(Screen.width < 728);
+			return _initiated && !IsRetired() && !(Screen.width < SspBanner.MIN_LAND_PX_W);
 		}
 		public virtual float GetBannerSize()
 		{
@@ -53,12 +50,12 @@ namespace ValleRa
 			return false;
 		}
 
-		public void ssp_event_callback()
+		public void OnLoadFailed()
 		{
-			_ad_open = true;
-			// Once this exceeds InitialInterval the handler counts as converted and is skipped for
+			_ad_failed = true;
+			// Once this exceeds FailuresAllowed the handler counts as retired and is skipped for
 			// the life of this instance.
-			RequestInterval++;
+			FailureCount++;
 		}
 
 		public bool HasKey(String key)
@@ -66,10 +63,10 @@ namespace ValleRa
 			return (StringUtil.Equal(key, _key, false));
 		}
 
-		protected bool IsConverted()
+		protected bool IsRetired()
 		{
-			// Example: InitialInterval 2 means the third reported failure retires the provider.
-			return _ad_open && RequestInterval > InitialInterval;
+			// Example: FailuresAllowed 2 means the third reported failure retires the provider.
+			return _ad_failed && FailureCount > FailuresAllowed;
 		}
 		#endregion Default functions
 	}

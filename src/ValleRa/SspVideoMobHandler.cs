@@ -1,11 +1,11 @@
 // Full-screen provider on the AdMob plug-in's video ad (key "admv").
 namespace ValleRa
 {
-	public class m525jz8o : SspInterstitialHandler
+	public class SspVideoMobHandler : SspInterstitialHandler
 	{
 		private const string AD_MOB_VIDEO_AD_UNIT_ID = "YOUR_ADMOB_VIDEO_AD_UNIT_ID";
 
-		public m525jz8o()
+		public SspVideoMobHandler()
 		{
 			_key = "admv";
 

@@ -7,18 +7,18 @@ namespace ValleRa
 	/// works as its default value: every instance takes the one shared monitor. The same thread may
 	/// take it again, as a provider may answer while it is held.
 	/// </summary>
-	public struct k6dgk1pl
+	public struct PropertyLock
 	{
 		private static readonly object _monitor = new object();
 
 		// Take the lock
-		public void u97cnn98()
+		public void Enter()
 		{
 			Monitor.Enter(_monitor);
 		}
 
 		// Release the lock
-		public void thp5l6j3()
+		public void Exit()
 		{
 			Monitor.Exit(_monitor);
 		}

@@ -3,9 +3,9 @@
 // loaded ad until it is shown, so this provider preloads.
 namespace ValleRa
 {
-	public class gdqko0y8 : SspInterstitialHandler
+	public class SspAppLovinHandler : SspInterstitialHandler
 	{
-		public gdqko0y8()
+		public SspAppLovinHandler()
 		{
 			_key = EventCallback_AppLovin.APPLOVIN_KEY;
 		}

@@ -1,9 +1,9 @@
 // Full-screen provider on the Amazon plug-in's interstitial (key "amzf").
 namespace ValleRa
 {
-	public class o8aeht7h : SspInterstitialHandler
+	public class SspIntAmazonHandler : SspInterstitialHandler
 	{
-		public o8aeht7h()
+		public SspIntAmazonHandler()
 		{
 			_key = "amzf";
 
