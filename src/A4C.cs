@@ -57,8 +57,7 @@ public class A4C : AircraftData
         oswald_efficiency = 0.632;
         buffet_margin = 0.25;
         critical_aoa = 19.68;
-        // Written as a sum so the 90 added to 180 stays visible; the stored value is 270.
-        approach_speed = 180.0 + 90;
+        approach_speed = 270.0;
         stall_speed = 177.1;
         gear_drag = 2.0;
         // Thirteen factors passed to SetDragMachFactors later on; the first six are exactly 1, and the

@@ -58,7 +58,7 @@ public class A4E : AircraftData
         oswald_efficiency = 0.632;
         buffet_margin = 0.25;
         critical_aoa = 19.68;
-        approach_speed = 180.0 + 90;
+        approach_speed = 270.0;
         stall_speed = 177.1;
         gear_drag = 2.0;
         // Same shape as the other speed tables: six unit entries, then a jump after the tenth

@@ -62,7 +62,7 @@ public class A4E_65 : AircraftData
         oswald_efficiency = 0.632;
         buffet_margin = 0.25;
         critical_aoa = 19.68;
-        approach_speed = 180.0 + 90;
+        approach_speed = 270.0;
         stall_speed = 177.1;
         gear_drag = 2.0;
         double[] speed0 = { 1, 1, 1, 1, 1, 1, 0.964, 0.967, 0.966, 1.148, 5.477, 5.765, 6.034 };

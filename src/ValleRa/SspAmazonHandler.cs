@@ -34,8 +34,7 @@ namespace ValleRa
 				EasyAmazonAdsManager.onInit += EasyAmazonAdsManager_OnInitCompleteEvent;
 				EasyAmazonAdsManager.onFailedToInit += EasyAmazonAdsManager_OnFailedToInitEvent;
 				EasyAmazonAdsManager.isGeolocationEnabled = false;
-				AmazonBannerSize size = AmazonBannerSize.Banner_728x90;
-				EasyAmazonAdsManager.Init (AMAZON_PUB_ID, size,
+				EasyAmazonAdsManager.Init (AMAZON_PUB_ID, AmazonBannerSize.Banner_728x90,
 				                           AmazonBannerPlacement.BottomCenter, false, false);
 			}
 		}
@@ -96,9 +95,7 @@ namespace ValleRa
 		public override float GetBannerSize()
 		{
 			// Scales a 50 px banner to screen width, e.g. 2048 px wide gives 100 px.
-			float height = 50f * Screen.width / 1024f;
-
-			return height;
+			return 50f * Screen.width / 1024f;
 		}
 
 		public override bool ReportsLoad()

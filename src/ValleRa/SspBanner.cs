@@ -281,8 +281,7 @@ namespace ValleRa
 			{
 				// Without network or in portrait the reservation is a flat 11% of height, e.g.
 				// 1920 px tall gives ceil(211.2) = 212.
-				float height = (float) System.Math.Ceiling(SIZE_PCT_ALLOWED * Screen.height);
-				return height;
+				return (float) System.Math.Ceiling(SIZE_PCT_ALLOWED * Screen.height);
 			}
 			else
 			{
